@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// code they reference along with them.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub names one component type but only touches UnityEngine.Object, because the
