@@ -10,6 +10,7 @@ public class InteractiveMusicBox : MonoBehaviour
     public AudioClip musicClip;
     private AudioSource audioSource;
     private bool isPlaying = false;
+    private bool startedThisFrame = false;
     public Text hintText;
     public Transform playerCamera;
 
@@ -23,11 +24,13 @@ public class InteractiveMusicBox : MonoBehaviour
 
     void Update()
     {
-        // 停止音乐
-        if (isPlaying && Input.GetKeyDown(KeyCode.E))
+        // 停止音乐. Trigger messages come before Update, so the press that has just started the music
+        // does not stop it again.
+        if (isPlaying && Input.GetKeyDown(KeyCode.E) && !startedThisFrame)
         {
             StopMusic();
         }
+        startedThisFrame = false;
     }
 
     void OnTriggerEnter(Collider other)
@@ -74,6 +77,7 @@ public class InteractiveMusicBox : MonoBehaviour
     {
         audioSource.Play();
         isPlaying = true;
+        startedThisFrame = true;
         hintText.text = "[E] Stop"; // 更新提示文字
         Debug.Log("Play");
     }
