@@ -101,9 +101,8 @@ public class db : MonoBehaviour
                 StartCoroutine(PlayAudioClip());
                 StartCoroutine(Door());
             }
-            // The play coroutines wait for end of frame, so isPlaying is still false here and a
-            // level at or above volume also passes this check.
-            if (averageVolume >= smallvolume && !audioSource.isPlaying)
+            // Below volume, a level at or above smallvolume plays the quiet music instead.
+            else if (averageVolume >= smallvolume && !audioSource.isPlaying)
             {
                 StartCoroutine(PlayMusic());
             }
