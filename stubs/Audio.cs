@@ -54,7 +54,7 @@ namespace UnityEngine
         /// <summary>A playing source stops by itself once its clip's length has played.</summary>
         internal static void Step()
         {
-            foreach (var source in Host.objects.SelectMany(o => o.components).OfType<AudioSource>())
+            foreach (var source in Host.All<AudioSource>())
                 if (source.isPlaying && Time.time - source.startTime >= source.clip.length)
                     source.Stop();
         }

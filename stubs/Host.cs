@@ -65,7 +65,7 @@ namespace UnityEngine
             frame++;
             Time.deltaTime = 1 / 60f;
             Time.time = frame / 60f;
-            foreach (var behaviour in Behaviours().Where(b => b.enabled && !b.started))
+            foreach (var behaviour in All<MonoBehaviour>().Where(b => b.enabled && !b.started))
             {
                 behaviour.started = true;
                 Send(behaviour, "Start");
@@ -85,11 +85,12 @@ namespace UnityEngine
             Input.Clear();
         }
 
-        static List<MonoBehaviour> Behaviours() => objects.SelectMany(o => o.components).OfType<MonoBehaviour>().ToList();
+        /// <summary>Every component of type T in the world, in the order the objects were made.</summary>
+        internal static List<T> All<T>() => objects.SelectMany(o => o.components).OfType<T>().ToList();
 
         static void Call(string message)
         {
-            foreach (var behaviour in Behaviours().Where(b => b.enabled && b.started))
+            foreach (var behaviour in All<MonoBehaviour>().Where(b => b.enabled && b.started))
                 Send(behaviour, message);
         }
 

@@ -48,7 +48,7 @@ namespace UnityEngine
         const float Gravity = -9.81f;
         static HashSet<(Collider body, Collider trigger)> touching = new HashSet<(Collider, Collider)>();
 
-        static IEnumerable<BoxCollider> Boxes => Host.objects.SelectMany(o => o.components).OfType<BoxCollider>().ToList();
+        static List<BoxCollider> Boxes => Host.All<BoxCollider>();
 
         /// <summary>True when the ray enters a box within maxDistance; a box the ray starts inside does not count.</summary>
         public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance)
@@ -83,7 +83,7 @@ namespace UnityEngine
         {
             var boxes = Boxes;
             var now = new HashSet<(Collider, Collider)>();
-            foreach (var body in Host.objects.SelectMany(o => o.components).OfType<Rigidbody>().ToList())
+            foreach (var body in Host.All<Rigidbody>())
             {
                 var own = body.GetComponent<BoxCollider>();
                 var bottom = own != null ? own.min.y : 0;
