@@ -74,8 +74,9 @@ namespace UnityEngine
         sealed class Recording
         {
             public AudioClip clip;
-            public int position;
             public long written;
+
+            public int position => (int)(written % clip.samples);
         }
 
         static readonly Dictionary<string, Recording> recordings = new Dictionary<string, Recording>();
@@ -103,7 +104,6 @@ namespace UnityEngine
                     tone[i] = Host.MicrophoneAmplitude * MathF.Sin(2 * MathF.PI * 440 * ((recording.written + i) % clip.frequency) / clip.frequency);
                 clip.SetData(tone, recording.position);
                 recording.written += tone.Length;
-                recording.position = (recording.position + tone.Length) % clip.samples;
             }
         }
     }
