@@ -24,7 +24,7 @@ public class GroundCheck : MonoBehaviour
 
     void LateUpdate()
     {
-        var isHit = Physics.Raycast(RaycastOrigin, Vector3.down, distanceThreshold * 2);
+        var isHit = Physics.Raycast(RaycastOrigin, Vector3.down, RaycastDistance);
         // Grounded fires only on the change from airborne to grounded, not every frame on the
         // ground.
         if (isHit && !isGrounded)

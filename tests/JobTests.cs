@@ -70,6 +70,10 @@ public class JobTests : SceneTest
         Scene.GroundCheck.Grounded += () => grounded++;
         Frames(10);
         Assert.True(Scene.GroundCheck.isGrounded);
+        // Between the threshold and twice it.
+        Scene.Player.position = new Vector3(0, 0.25f, 0);
+        Frames();
+        Assert.False(Scene.GroundCheck.isGrounded);
         Scene.Player.position = new Vector3(0, 2, 0);
         Frames();
         Assert.False(Scene.GroundCheck.isGrounded);
