@@ -50,10 +50,10 @@ namespace UnityEngine
             return null;
         }
 
-        public void SendMessage(string methodName)
+        public void SendMessage(string methodName, params object[] args)
         {
             foreach (var component in components.ToArray())
-                Host.Send(component, methodName);
+                Host.Send(component, methodName, args);
         }
     }
 

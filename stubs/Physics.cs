@@ -110,10 +110,8 @@ namespace UnityEngine
 
         static void Tell((Collider body, Collider trigger) pair, string message)
         {
-            foreach (var component in pair.trigger.gameObject.components.ToList())
-                Host.Send(component, message, pair.body);
-            foreach (var component in pair.body.gameObject.components.ToList())
-                Host.Send(component, message, pair.trigger);
+            pair.trigger.gameObject.SendMessage(message, pair.body);
+            pair.body.gameObject.SendMessage(message, pair.trigger);
         }
     }
 }
