@@ -63,7 +63,8 @@ public class db : MonoBehaviour
         {
             int sampleWindow = 128;
             float[] samples = new float[sampleWindow];
-            int micPosition = Microphone.GetPosition(microphoneName);
+            // The last sampleWindow samples before the write head, wrapping round the looping clip.
+            int micPosition = (Microphone.GetPosition(microphoneName) - sampleWindow + microphoneClip.samples) % microphoneClip.samples;
             microphoneClip.GetData(samples, micPosition);
 
             for (int i = 0; i < sampleWindow; i++)
@@ -157,6 +158,12 @@ public class db : MonoBehaviour
         }
 
         transform.localRotation = target2;
+    }
+
+    // Recording runs until it is ended, so end it when the door goes.
+    void OnDestroy()
+    {
+        Microphone.End(microphoneName);
     }
     
 }

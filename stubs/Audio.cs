@@ -92,6 +92,13 @@ namespace UnityEngine
 
         public static int GetPosition(string deviceName) => recordings[deviceName].position;
 
+        /// <summary>Stops recording; null, as with no device, ends nothing here.</summary>
+        public static void End(string deviceName)
+        {
+            if (deviceName != null)
+                recordings.Remove(deviceName);
+        }
+
         internal static void Reset() => recordings.Clear();
 
         internal static void Record()

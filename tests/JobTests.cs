@@ -186,6 +186,9 @@ public class JobTests : SceneTest
     public void Db_ALoudToneSwingsTheDoorOpenAndShutAndPlaysTheAudioClip()
     {
         Host.MicrophoneAmplitude = 0.5f;
+        Frames(10);
+        // The level is read from the samples just heard, not from those a second old.
+        Assert.NotEqual("音量:0", Scene.Volume.text);
         Until(() => Scene.DoorSource.isPlaying && Scene.DoorSource.clip == Scene.Door.audioClip, 600);
         Assert.Equal(1f, Scene.DoorSource.volume);
         Host.MicrophoneAmplitude = 0;
