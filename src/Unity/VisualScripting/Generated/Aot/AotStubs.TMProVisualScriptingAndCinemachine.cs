@@ -22,14 +22,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both Invoke calls are made so that the two-operand overload and the single-argument
             // overload each get native code too. The null values only satisfy the signatures; none
             // of the results is meant to be used.
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
         {
             // Inequality is a separate operator method from equality. Keeping op_Equality does not
             // keep op_Inequality, so each needs its own reference.
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         /// <summary>
         /// The name refers to a TextMesh Pro type, but the body uses only UnityEngine.Object. These
@@ -46,7 +46,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // result, so its type arguments differ from the comparison stubs and need their own
             // instantiation. On a null operand the operator gives false, but the result is
             // discarded either way.
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -55,12 +55,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object's == also treats a destroyed object as equal to null, not only a
             // null reference. Graphs depend on that overloaded behaviour, so it is the operator
             // that has to survive stripping, not plain reference equality.
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
@@ -68,18 +68,18 @@ namespace Unity.VisualScripting.Generated.Aot
             // Like ==, the bool conversion also reports a destroyed object as false. A graph's "is
             // this still alive" check on a caret or other TextMesh Pro component relies on this
             // operator, not on a reference test.
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Settings_op_Implicit()
@@ -87,115 +87,115 @@ namespace Unity.VisualScripting.Generated.Aot
             // The settings type is reached through the same base-class operators. A graph testing
             // whether its settings object exists calls op_Implicit, and this stub keeps that path
             // compiled.
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Settings_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Settings_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_StyleSheet_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_StyleSheet_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMesh_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMesh_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Text_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Text_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Text_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         /// <summary>
         /// State graph assets are Unity objects as well. Graphs that compare them or null-test them
@@ -204,34 +204,34 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         /// <summary>
         /// What is kept depends only on the body, not on the method name. The name just has to be
@@ -241,126 +241,126 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineCameraOffset_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineCameraOffset_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineCameraOffset_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineRecomposer_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineRecomposer_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineRecomposer_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTouchInputMapper_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTouchInputMapper_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTouchInputMapper_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineShot_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineShot_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineShot_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTrack_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTrack_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTrack_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_Cinemachine3rdPersonAim_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_Cinemachine3rdPersonAim_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_Cinemachine3rdPersonAim_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBlendListCamera_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBlendListCamera_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBlendListCamera_op_Inequality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material != material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left != right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBrain_op_Implicit()
         {
-            UnityEngine.Object material = null; _ = (bool)material; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, material); invoker.Invoke(null);
+            UnityEngine.Object value = null; _ = (bool)value; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, value); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBrain_op_Equality()
         {
-            UnityEngine.Object material = null; UnityEngine.Object material2 = null; _ = material == material2; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, material, material2); invoker.Invoke(null);
+            UnityEngine.Object left = null; UnityEngine.Object right = null; _ = left == right; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, left, right); invoker.Invoke(null);
         }
     }
 }
