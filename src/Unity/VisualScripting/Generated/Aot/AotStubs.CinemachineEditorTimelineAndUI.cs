@@ -30,15 +30,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // then use this instantiation on platforms that cannot generate code at runtime. If
             // the type arguments differ from the operator's signature, the instantiation the graph
             // needs is not produced.
-            var aotHelper0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Calling the overload that takes the target and both arguments makes that invocation
             // path part of the compiled build for this instantiation. The null target matches a
             // static operator, which has no instance.
-            aotHelper0
+            invoker
                 .Invoke(null, left, right);
             // The overload that takes only the target is referenced separately, so its code for
             // the same instantiation is also compiled in. Keep both calls when editing a stub.
-            aotHelper0
+            invoker
                 .Invoke(null);
         }
 
@@ -59,12 +59,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // This invoker takes one argument and returns bool, matching the shape of the
             // truth-test operator. Equality and inequality use the two-argument form instead, so
             // the type argument lists must not be swapped between stub kinds.
-            var aotHelper1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // As with the comparison stubs, both Invoke overloads are referenced so each has
             // native code for this single-argument instantiation.
-            aotHelper1
+            invoker
                 .Invoke(null, value);
-            aotHelper1
+            invoker
                 .Invoke(null);
         }
 
@@ -79,10 +79,10 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = left == right;
             // The helper numbers increase by one per stub across the whole file so every local
             // name stays unique. A new stub should take the next free number.
-            var aotHelper2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper2
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper2
+            invoker
                 .Invoke(null);
         }
 
@@ -92,10 +92,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper3
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper3
+            invoker
                 .Invoke(null);
         }
 
@@ -104,10 +104,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper4 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper4
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper4
+            invoker
                 .Invoke(null);
         }
 
@@ -117,10 +117,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper5
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper5
+            invoker
                 .Invoke(null);
         }
 
@@ -130,10 +130,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper6
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper6
+            invoker
                 .Invoke(null);
         }
 
@@ -142,10 +142,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper7
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper7
+            invoker
                 .Invoke(null);
         }
 
@@ -155,10 +155,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper8
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper8
+            invoker
                 .Invoke(null);
         }
 
@@ -168,10 +168,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper9
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper9
+            invoker
                 .Invoke(null);
         }
 
@@ -184,10 +184,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper10 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper10
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper10
+            invoker
                 .Invoke(null);
         }
 
@@ -197,10 +197,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper11
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper11
+            invoker
                 .Invoke(null);
         }
 
@@ -210,10 +210,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper12
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper12
+            invoker
                 .Invoke(null);
         }
 
@@ -222,10 +222,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper13 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper13
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper13
+            invoker
                 .Invoke(null);
         }
 
@@ -235,10 +235,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper14
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper14
+            invoker
                 .Invoke(null);
         }
 
@@ -248,10 +248,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper15
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper15
+            invoker
                 .Invoke(null);
         }
 
@@ -264,10 +264,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper16 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper16
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper16
+            invoker
                 .Invoke(null);
         }
 
@@ -277,10 +277,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper17
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper17
+            invoker
                 .Invoke(null);
         }
 
@@ -290,10 +290,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper18
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper18
+            invoker
                 .Invoke(null);
         }
 
@@ -306,10 +306,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper19
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper19
+            invoker
                 .Invoke(null);
         }
 
@@ -319,10 +319,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper20
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper20
+            invoker
                 .Invoke(null);
         }
 
@@ -332,10 +332,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper21
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper21
+            invoker
                 .Invoke(null);
         }
 
@@ -344,10 +344,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper22 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper22
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper22
+            invoker
                 .Invoke(null);
         }
 
@@ -357,10 +357,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper23
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper23
+            invoker
                 .Invoke(null);
         }
 
@@ -370,10 +370,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper24
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper24
+            invoker
                 .Invoke(null);
         }
 
@@ -382,10 +382,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper25 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper25
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper25
+            invoker
                 .Invoke(null);
         }
 
@@ -395,10 +395,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper26
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper26
+            invoker
                 .Invoke(null);
         }
 
@@ -408,10 +408,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper27
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper27
+            invoker
                 .Invoke(null);
         }
 
@@ -425,10 +425,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper28 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper28
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper28
+            invoker
                 .Invoke(null);
         }
 
@@ -442,10 +442,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper29
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper29
+            invoker
                 .Invoke(null);
         }
 
@@ -455,10 +455,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper30
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper30
+            invoker
                 .Invoke(null);
         }
 
@@ -467,10 +467,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper31 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper31
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper31
+            invoker
                 .Invoke(null);
         }
 
@@ -480,10 +480,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper32
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper32
+            invoker
                 .Invoke(null);
         }
 
@@ -493,10 +493,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper33
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper33
+            invoker
                 .Invoke(null);
         }
 
@@ -505,10 +505,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper34 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper34
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper34
+            invoker
                 .Invoke(null);
         }
 
@@ -518,10 +518,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper35
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper35
+            invoker
                 .Invoke(null);
         }
 
@@ -531,10 +531,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper36
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper36
+            invoker
                 .Invoke(null);
         }
 
@@ -543,10 +543,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper37 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper37
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper37
+            invoker
                 .Invoke(null);
         }
 
@@ -556,10 +556,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper38
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper38
+            invoker
                 .Invoke(null);
         }
 
@@ -569,10 +569,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper39
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper39
+            invoker
                 .Invoke(null);
         }
 
@@ -581,10 +581,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper40 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper40
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper40
+            invoker
                 .Invoke(null);
         }
 
@@ -594,10 +594,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper41
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper41
+            invoker
                 .Invoke(null);
         }
 
@@ -607,10 +607,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper42
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper42
+            invoker
                 .Invoke(null);
         }
 
@@ -619,10 +619,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper43 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper43
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper43
+            invoker
                 .Invoke(null);
         }
 
@@ -632,10 +632,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper44
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper44
+            invoker
                 .Invoke(null);
         }
 
@@ -645,10 +645,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper45
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper45
+            invoker
                 .Invoke(null);
         }
 
@@ -657,10 +657,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper46 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper46
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper46
+            invoker
                 .Invoke(null);
         }
 
@@ -670,10 +670,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper47
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper47
+            invoker
                 .Invoke(null);
         }
 
@@ -683,10 +683,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper48
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper48
+            invoker
                 .Invoke(null);
         }
 
@@ -695,10 +695,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper49 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper49
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper49
+            invoker
                 .Invoke(null);
         }
 
@@ -708,10 +708,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper50
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper50
+            invoker
                 .Invoke(null);
         }
 
@@ -721,10 +721,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper51
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper51
+            invoker
                 .Invoke(null);
         }
 
@@ -733,10 +733,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper52 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper52
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper52
+            invoker
                 .Invoke(null);
         }
 
@@ -746,10 +746,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            var aotHelper53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper53
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper53
+            invoker
                 .Invoke(null);
         }
 
@@ -759,10 +759,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            var aotHelper54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper54
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper54
+            invoker
                 .Invoke(null);
         }
 
@@ -771,10 +771,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = null;
             _ = (bool)value;
-            var aotHelper55 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            aotHelper55
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, value);
-            aotHelper55
+            invoker
                 .Invoke(null);
         }
 
@@ -793,10 +793,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // This uses the same two-argument instantiation as the other comparison stubs. The
             // ahead-of-time compiler generates that instantiation once, but repeated references
             // still keep each stub self-contained.
-            var aotHelper56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            aotHelper56
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker
                 .Invoke(null, left, right);
-            aotHelper56
+            invoker
                 .Invoke(null);
         }
 
